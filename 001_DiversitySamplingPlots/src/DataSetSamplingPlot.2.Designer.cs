@@ -15,10 +15,7 @@ namespace DiversitySamplingPlots {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetSamplingPlot : global::System.Data.DataSet {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class SamplingPlotPointRow : global::System.Data.DataRow {
-            
-            private SamplingPlotPointDataTable tableSamplingPlotPoint;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Longitude {

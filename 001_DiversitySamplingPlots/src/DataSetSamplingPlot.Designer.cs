@@ -7,10 +7,1296 @@ namespace DiversitySamplingPlots {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DataSetSamplingPlot : global::System.Data.DataSet {
+        private SamplingPlotImageDataTable tableSamplingPlotImage;
+        
+        private SamplingProjectDataTable tableSamplingProject;
+        
+        private SamplingPlotGeographyDataTable tableSamplingPlotGeography;
+        
+        private SamplingProjectListDataTable tableSamplingProjectList;
+        
+        private SamplingPlotDataTable tableSamplingPlot;
+        
+        private SamplingObjectDataTable tableSamplingObject;
+        
+        private SamplingObjectInPlotDataTable tableSamplingObjectInPlot;
+        
+        private SamplingPlotPointDataTable tableSamplingPlotPoint;
+        
+        private SamplingPlotPointInImageDataTable tableSamplingPlotPointInImage;
+        
+        private SamplingPlotPointType_EnumDataTable tableSamplingPlotPointType_Enum;
+        
+        private SamplingProjectListNoAccessDataTable tableSamplingProjectListNoAccess;
+        
+        private SamplingPlotGeometryDataTable tableSamplingPlotGeometry;
+        
+        private SamplingPlotPointGeoDataTable tableSamplingPlotPointGeo;
+        
+        private SamplingObjectGeometryDataTable tableSamplingObjectGeometry;
+        
+        private SamplingPlotLocalisationDataTable tableSamplingPlotLocalisation;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DataSetSamplingPlot() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingPlotImageDataTable SamplingPlotImage {
+            get {
+                return this.tableSamplingPlotImage;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingProjectDataTable SamplingProject {
+            get {
+                return this.tableSamplingProject;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingPlotGeographyDataTable SamplingPlotGeography {
+            get {
+                return this.tableSamplingPlotGeography;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingProjectListDataTable SamplingProjectList {
+            get {
+                return this.tableSamplingProjectList;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingPlotDataTable SamplingPlot {
+            get {
+                return this.tableSamplingPlot;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingObjectDataTable SamplingObject {
+            get {
+                return this.tableSamplingObject;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingObjectInPlotDataTable SamplingObjectInPlot {
+            get {
+                return this.tableSamplingObjectInPlot;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingPlotPointDataTable SamplingPlotPoint {
+            get {
+                return this.tableSamplingPlotPoint;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingPlotPointInImageDataTable SamplingPlotPointInImage {
+            get {
+                return this.tableSamplingPlotPointInImage;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingPlotPointType_EnumDataTable SamplingPlotPointType_Enum {
+            get {
+                return this.tableSamplingPlotPointType_Enum;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingProjectListNoAccessDataTable SamplingProjectListNoAccess {
+            get {
+                return this.tableSamplingProjectListNoAccess;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingPlotGeometryDataTable SamplingPlotGeometry {
+            get {
+                return this.tableSamplingPlotGeometry;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingPlotPointGeoDataTable SamplingPlotPointGeo {
+            get {
+                return this.tableSamplingPlotPointGeo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingObjectGeometryDataTable SamplingObjectGeometry {
+            get {
+                return this.tableSamplingObjectGeometry;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SamplingPlotLocalisationDataTable SamplingPlotLocalisation {
+            get {
+                return this.tableSamplingPlotLocalisation;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DataSetSamplingPlot";
+            this.tableSamplingPlotImage = new SamplingPlotImageDataTable();
+            base.Tables.Add(this.tableSamplingPlotImage);
+            this.tableSamplingProject = new SamplingProjectDataTable();
+            base.Tables.Add(this.tableSamplingProject);
+            this.tableSamplingPlotGeography = new SamplingPlotGeographyDataTable();
+            base.Tables.Add(this.tableSamplingPlotGeography);
+            this.tableSamplingProjectList = new SamplingProjectListDataTable();
+            base.Tables.Add(this.tableSamplingProjectList);
+            this.tableSamplingPlot = new SamplingPlotDataTable();
+            base.Tables.Add(this.tableSamplingPlot);
+            this.tableSamplingObject = new SamplingObjectDataTable();
+            base.Tables.Add(this.tableSamplingObject);
+            this.tableSamplingObjectInPlot = new SamplingObjectInPlotDataTable();
+            base.Tables.Add(this.tableSamplingObjectInPlot);
+            this.tableSamplingPlotPoint = new SamplingPlotPointDataTable();
+            base.Tables.Add(this.tableSamplingPlotPoint);
+            this.tableSamplingPlotPointInImage = new SamplingPlotPointInImageDataTable();
+            base.Tables.Add(this.tableSamplingPlotPointInImage);
+            this.tableSamplingPlotPointType_Enum = new SamplingPlotPointType_EnumDataTable();
+            base.Tables.Add(this.tableSamplingPlotPointType_Enum);
+            this.tableSamplingProjectListNoAccess = new SamplingProjectListNoAccessDataTable();
+            base.Tables.Add(this.tableSamplingProjectListNoAccess);
+            this.tableSamplingPlotGeometry = new SamplingPlotGeometryDataTable();
+            base.Tables.Add(this.tableSamplingPlotGeometry);
+            this.tableSamplingPlotPointGeo = new SamplingPlotPointGeoDataTable();
+            base.Tables.Add(this.tableSamplingPlotPointGeo);
+            this.tableSamplingObjectGeometry = new SamplingObjectGeometryDataTable();
+            base.Tables.Add(this.tableSamplingObjectGeometry);
+            this.tableSamplingPlotLocalisation = new SamplingPlotLocalisationDataTable();
+            base.Tables.Add(this.tableSamplingPlotLocalisation);
+            this.Relations.Add(new global::System.Data.DataRelation("FK_SamplingPlotImage_SamplingPlot", new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlot.PlotIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotImage.PlotIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_SamplingProject_SamplingPlot", new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlot.PlotIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingProject.PlotIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_SamplingObjectInPlot_SamplingPlot", new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlot.PlotIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingObjectInPlot.PlotIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_SamplingPlotPoint_SamplingPlot", new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlot.PlotIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotPoint.PlotIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_SamplingPlot_SamplingPlot", new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlot.PlotIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlot.PartOfPlotIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_SamplingObjectInPlot_SamplingObject", new global::System.Data.DataColumn[] {
+                        this.tableSamplingObject.SamplingObjectIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingObjectInPlot.SamplingObjectIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_SamplingPlotPoint_SamplingPlotPointType_Enum", new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotPointType_Enum.CodeColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotPoint.PointTypeColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_SamplingPlotPointInImage_SamplingPlotImage", new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotImage.PlotIDColumn, this.tableSamplingPlotImage.URIColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotPointInImage.PlotIDColumn, this.tableSamplingPlotPointInImage.URIColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("FK_SamplingPlotPointInImage_SamplingPlotPoint", new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotPoint.PlotIDColumn, this.tableSamplingPlotPoint.PointSequenceColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotPointInImage.PlotIDColumn, this.tableSamplingPlotPointInImage.PointSequenceColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("SamplingPlotPoint_SamplingPlotPointGeo", new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotPoint.PlotIDColumn, this.tableSamplingPlotPoint.PointSequenceColumn}, new global::System.Data.DataColumn[] {
+                        this.tableSamplingPlotPointGeo.PlotIDColumn, this.tableSamplingPlotPointGeo.PointSequenceColumn}, false));
+        }
+        
+        public delegate void SamplingObjectGeometryRowChangeEventHandler(object sender, SamplingObjectGeometryRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingPlotImageDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPlotID;
+            
+            private global::System.Data.DataColumn columnURI;
+            
+            private global::System.Data.DataColumn columnResourceURI;
+            
+            private global::System.Data.DataColumn columnImageType;
+            
+            private global::System.Data.DataColumn columnNotes;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingPlotImageDataTable() {
+                this.TableName = "SamplingPlotImage";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn URIColumn {
+                get {
+                    return this.columnURI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResourceURIColumn {
+                get {
+                    return this.columnResourceURI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ImageTypeColumn {
+                get {
+                    return this.columnImageType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NotesColumn {
+                get {
+                    return this.columnNotes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingPlotImageRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingPlotImageRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+                this.columnURI = new global::System.Data.DataColumn("URI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnURI);
+                this.columnResourceURI = new global::System.Data.DataColumn("ResourceURI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResourceURI);
+                this.columnImageType = new global::System.Data.DataColumn("ImageType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImageType);
+                this.columnNotes = new global::System.Data.DataColumn("Notes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNotes);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingProjectDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPlotID;
+            
+            private global::System.Data.DataColumn columnProjectID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingProjectDataTable() {
+                this.TableName = "SamplingProject";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIDColumn {
+                get {
+                    return this.columnProjectID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingProjectRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingProjectRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+                this.columnProjectID = new global::System.Data.DataColumn("ProjectID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectID);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingPlotGeographyDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPlotID;
+            
+            private global::System.Data.DataColumn columnPointID;
+            
+            private global::System.Data.DataColumn columnLongitude;
+            
+            private global::System.Data.DataColumn columnLatitude;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingPlotGeographyDataTable() {
+                this.TableName = "SamplingPlotGeography";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointIDColumn {
+                get {
+                    return this.columnPointID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LongitudeColumn {
+                get {
+                    return this.columnLongitude;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LatitudeColumn {
+                get {
+                    return this.columnLatitude;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingPlotGeographyRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingPlotGeographyRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+                this.columnPointID = new global::System.Data.DataColumn("PointID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPointID);
+                this.columnLongitude = new global::System.Data.DataColumn("Longitude", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLongitude);
+                this.columnLatitude = new global::System.Data.DataColumn("Latitude", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLatitude);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingProjectListDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnProjectID;
+            
+            private global::System.Data.DataColumn columnProject;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingProjectListDataTable() {
+                this.TableName = "SamplingProjectList";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIDColumn {
+                get {
+                    return this.columnProjectID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectColumn {
+                get {
+                    return this.columnProject;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingProjectListRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingProjectListRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnProjectID = new global::System.Data.DataColumn("ProjectID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectID);
+                this.columnProject = new global::System.Data.DataColumn("Project", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProject);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingPlotDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPlotID;
+            
+            private global::System.Data.DataColumn columnPartOfPlotID;
+            
+            private global::System.Data.DataColumn columnPlotIdentifier;
+            
+            private global::System.Data.DataColumn columnPlotDescription;
+            
+            private global::System.Data.DataColumn columnInternalNotes;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingPlotDataTable() {
+                this.TableName = "SamplingPlot";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PartOfPlotIDColumn {
+                get {
+                    return this.columnPartOfPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIdentifierColumn {
+                get {
+                    return this.columnPlotIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotDescriptionColumn {
+                get {
+                    return this.columnPlotDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InternalNotesColumn {
+                get {
+                    return this.columnInternalNotes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingPlotRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingPlotRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+                this.columnPartOfPlotID = new global::System.Data.DataColumn("PartOfPlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPartOfPlotID);
+                this.columnPlotIdentifier = new global::System.Data.DataColumn("PlotIdentifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotIdentifier);
+                this.columnPlotDescription = new global::System.Data.DataColumn("PlotDescription", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotDescription);
+                this.columnInternalNotes = new global::System.Data.DataColumn("InternalNotes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInternalNotes);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingObjectDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSamplingObjectID;
+            
+            private global::System.Data.DataColumn columnDisplayText;
+            
+            private global::System.Data.DataColumn columnSamplingObjectURI;
+            
+            private global::System.Data.DataColumn columnDescription;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingObjectDataTable() {
+                this.TableName = "SamplingObject";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SamplingObjectIDColumn {
+                get {
+                    return this.columnSamplingObjectID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DisplayTextColumn {
+                get {
+                    return this.columnDisplayText;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SamplingObjectURIColumn {
+                get {
+                    return this.columnSamplingObjectURI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescriptionColumn {
+                get {
+                    return this.columnDescription;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingObjectRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingObjectRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSamplingObjectID = new global::System.Data.DataColumn("SamplingObjectID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSamplingObjectID);
+                this.columnDisplayText = new global::System.Data.DataColumn("DisplayText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDisplayText);
+                this.columnSamplingObjectURI = new global::System.Data.DataColumn("SamplingObjectURI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSamplingObjectURI);
+                this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDescription);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingObjectInPlotDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnSamplingObjectID;
+            
+            private global::System.Data.DataColumn columnPlotID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingObjectInPlotDataTable() {
+                this.TableName = "SamplingObjectInPlot";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SamplingObjectIDColumn {
+                get {
+                    return this.columnSamplingObjectID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingObjectInPlotRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingObjectInPlotRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSamplingObjectID = new global::System.Data.DataColumn("SamplingObjectID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSamplingObjectID);
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingPlotPointDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPlotID;
+            
+            private global::System.Data.DataColumn columnPointSequence;
+            
+            private global::System.Data.DataColumn columnPointType;
+            
+            private global::System.Data.DataColumn columnPointGroup;
+            
+            private global::System.Data.DataColumn columnAltitude;
+            
+            private global::System.Data.DataColumn columnLatitude;
+            
+            private global::System.Data.DataColumn columnLongitude;
+            
+            private global::System.Data.DataColumn columnSetGeography;
+            
+            private global::System.Data.DataColumn columnX;
+            
+            private global::System.Data.DataColumn columnY;
+            
+            private global::System.Data.DataColumn columnSetGeometry;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingPlotPointDataTable() {
+                this.TableName = "SamplingPlotPoint";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointSequenceColumn {
+                get {
+                    return this.columnPointSequence;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointTypeColumn {
+                get {
+                    return this.columnPointType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointGroupColumn {
+                get {
+                    return this.columnPointGroup;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AltitudeColumn {
+                get {
+                    return this.columnAltitude;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LatitudeColumn {
+                get {
+                    return this.columnLatitude;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LongitudeColumn {
+                get {
+                    return this.columnLongitude;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SetGeographyColumn {
+                get {
+                    return this.columnSetGeography;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XColumn {
+                get {
+                    return this.columnX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YColumn {
+                get {
+                    return this.columnY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SetGeometryColumn {
+                get {
+                    return this.columnSetGeometry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingPlotPointRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingPlotPointRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+                this.columnPointSequence = new global::System.Data.DataColumn("PointSequence", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPointSequence);
+                this.columnPointType = new global::System.Data.DataColumn("PointType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPointType);
+                this.columnPointGroup = new global::System.Data.DataColumn("PointGroup", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPointGroup);
+                this.columnAltitude = new global::System.Data.DataColumn("Altitude", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAltitude);
+                this.columnLatitude = new global::System.Data.DataColumn("Latitude", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLatitude);
+                this.columnLongitude = new global::System.Data.DataColumn("Longitude", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLongitude);
+                this.columnSetGeography = new global::System.Data.DataColumn("SetGeography", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSetGeography);
+                this.columnX = new global::System.Data.DataColumn("X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnX);
+                this.columnY = new global::System.Data.DataColumn("Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnY);
+                this.columnSetGeometry = new global::System.Data.DataColumn("SetGeometry", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSetGeometry);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingPlotPointInImageDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPlotID;
+            
+            private global::System.Data.DataColumn columnPointSequence;
+            
+            private global::System.Data.DataColumn columnURI;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingPlotPointInImageDataTable() {
+                this.TableName = "SamplingPlotPointInImage";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointSequenceColumn {
+                get {
+                    return this.columnPointSequence;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn URIColumn {
+                get {
+                    return this.columnURI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingPlotPointInImageRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingPlotPointInImageRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+                this.columnPointSequence = new global::System.Data.DataColumn("PointSequence", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPointSequence);
+                this.columnURI = new global::System.Data.DataColumn("URI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnURI);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingPlotPointType_EnumDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnCode;
+            
+            private global::System.Data.DataColumn columnDisplayText;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingPlotPointType_EnumDataTable() {
+                this.TableName = "SamplingPlotPointType_Enum";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CodeColumn {
+                get {
+                    return this.columnCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DisplayTextColumn {
+                get {
+                    return this.columnDisplayText;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingPlotPointType_EnumRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingPlotPointType_EnumRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnCode = new global::System.Data.DataColumn("Code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCode);
+                this.columnDisplayText = new global::System.Data.DataColumn("DisplayText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDisplayText);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingProjectListNoAccessDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnProjectID;
+            
+            private global::System.Data.DataColumn columnProject;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingProjectListNoAccessDataTable() {
+                this.TableName = "SamplingProjectListNoAccess";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectIDColumn {
+                get {
+                    return this.columnProjectID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProjectColumn {
+                get {
+                    return this.columnProject;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingProjectListNoAccessRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingProjectListNoAccessRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnProjectID = new global::System.Data.DataColumn("ProjectID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProjectID);
+                this.columnProject = new global::System.Data.DataColumn("Project", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProject);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingPlotGeometryDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPlotID;
+            
+            private global::System.Data.DataColumn columnPointID;
+            
+            private global::System.Data.DataColumn columnx;
+            
+            private global::System.Data.DataColumn columny;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingPlotGeometryDataTable() {
+                this.TableName = "SamplingPlotGeometry";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointIDColumn {
+                get {
+                    return this.columnPointID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn xColumn {
+                get {
+                    return this.columnx;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn yColumn {
+                get {
+                    return this.columny;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingPlotGeometryRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingPlotGeometryRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+                this.columnPointID = new global::System.Data.DataColumn("PointID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPointID);
+                this.columnx = new global::System.Data.DataColumn("x", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnx);
+                this.columny = new global::System.Data.DataColumn("y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columny);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingPlotPointGeoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPlotID;
+            
+            private global::System.Data.DataColumn columnPointSequence;
+            
+            private global::System.Data.DataColumn columnLongitude;
+            
+            private global::System.Data.DataColumn columnLatitude;
+            
+            private global::System.Data.DataColumn columnX;
+            
+            private global::System.Data.DataColumn columnY;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingPlotPointGeoDataTable() {
+                this.TableName = "SamplingPlotPointGeo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointSequenceColumn {
+                get {
+                    return this.columnPointSequence;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LongitudeColumn {
+                get {
+                    return this.columnLongitude;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LatitudeColumn {
+                get {
+                    return this.columnLatitude;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XColumn {
+                get {
+                    return this.columnX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YColumn {
+                get {
+                    return this.columnY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingPlotPointGeoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingPlotPointGeoRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+                this.columnPointSequence = new global::System.Data.DataColumn("PointSequence", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPointSequence);
+                this.columnLongitude = new global::System.Data.DataColumn("Longitude", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLongitude);
+                this.columnLatitude = new global::System.Data.DataColumn("Latitude", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLatitude);
+                this.columnX = new global::System.Data.DataColumn("X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnX);
+                this.columnY = new global::System.Data.DataColumn("Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnY);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class SamplingPlotLocalisationDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingPlotLocalisationDataTable() {
+                this.TableName = "SamplingPlotLocalisation";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                base.Columns.Add(new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LocalisationSystemID", typeof(int), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Location1", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Location2", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LocationAccuracy", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("LocationNotes", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("DeterminationDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("DistanceToLocation", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("DirectionToLocation", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ResponsibleName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ResponsibleAgentURI", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AverageAltitudeCache", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AverageLatitudeCache", typeof(double), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("AverageLongitudeCache", typeof(double), null, global::System.Data.MappingType.Element));
+            }
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class SamplingObjectGeometryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnPlotID;
+            
+            private global::System.Data.DataColumn columnPointID;
+            
+            private global::System.Data.DataColumn columnSamplingObjectID;
+            
+            private global::System.Data.DataColumn columnX;
+            
+            private global::System.Data.DataColumn columnY;
+            
+            private global::System.Data.DataColumn columnSetGeometry;
+            
+            public event SamplingObjectGeometryRowChangeEventHandler SamplingObjectGeometryRowDeleting;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingObjectGeometryDataTable() {
+                this.TableName = "SamplingObjectGeometry";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlotIDColumn {
+                get {
+                    return this.columnPlotID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PointIDColumn {
+                get {
+                    return this.columnPointID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SamplingObjectIDColumn {
+                get {
+                    return this.columnSamplingObjectID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XColumn {
+                get {
+                    return this.columnX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YColumn {
+                get {
+                    return this.columnY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SetGeometryColumn {
+                get {
+                    return this.columnSetGeometry;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SamplingObjectGeometryRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SamplingObjectGeometryRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPlotID = new global::System.Data.DataColumn("PlotID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPlotID);
+                this.columnPointID = new global::System.Data.DataColumn("PointID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPointID);
+                this.columnSamplingObjectID = new global::System.Data.DataColumn("SamplingObjectID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSamplingObjectID);
+                this.columnX = new global::System.Data.DataColumn("X", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnX);
+                this.columnY = new global::System.Data.DataColumn("Y", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnY);
+                this.columnSetGeometry = new global::System.Data.DataColumn("SetGeometry", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSetGeometry);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
@@ -815,6 +2101,34 @@ namespace DiversitySamplingPlots {
                 }
                 set {
                     this[this.tableSamplingPlotPoint.LatitudeColumn] = value;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class SamplingObjectGeometryRowChangeEvent : global::System.EventArgs {
+            
+            private SamplingObjectGeometryRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingObjectGeometryRowChangeEvent(SamplingObjectGeometryRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SamplingObjectGeometryRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }
