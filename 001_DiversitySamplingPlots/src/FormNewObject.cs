@@ -89,9 +89,10 @@ namespace DiversitySamplingPlots
         {
             get
             {
-                // An empty list hides the selector in initForm, leaving only the entry panel, so
-                // the result is always a new object then, whatever the radio buttons show.
-                if (!this.tableLayoutPanelSelector.Visible)
+                // An empty list makes initForm hide the selector, leaving only the entry panel, so
+                // the result is always a new object then, whatever the radio buttons show. The
+                // list is tested, not the selector's Visible, which is false once the form closed.
+                if (this._dtObjects.Rows.Count == 0)
                     return true;
                 else
                     return this.radioButtonNew.Checked;
