@@ -1,0 +1,65 @@
+using System.Data;
+using Xunit;
+using static DiversitySamplingPlots.DataSetSamplingPlot;
+
+namespace DiversitySamplingPlots.Tests
+{
+    public class DataSetSamplingPlotTests
+    {
+        [Fact]
+        public void NewRow_OfEachTable_GivesItsTypedRow()
+        {
+            DataSetSamplingPlot ds = new DataSetSamplingPlot();
+            Assert.Equal(15, ds.Tables.Count);
+            foreach (DataTable table in ds.Tables)
+            {
+                if (table != ds.SamplingPlotLocalisation)
+                    Assert.Equal(table.TableName + "Row", table.NewRow().GetType().Name);
+            }
+        }
+
+        [Fact]
+        public void Relations_LeadFromARowToItsParentAndChildren()
+        {
+            DataSetSamplingPlot ds = new DataSetSamplingPlot();
+            SamplingPlotRow plot = (SamplingPlotRow)ds.SamplingPlot.Rows.Add(1, null, "A");
+            SamplingPlotRow part = (SamplingPlotRow)ds.SamplingPlot.Rows.Add(2, 1, "A.1");
+            SamplingPlotPointType_EnumRow type = (SamplingPlotPointType_EnumRow)ds.SamplingPlotPointType_Enum.Rows.Add("corner");
+            SamplingPlotPointRow point = (SamplingPlotPointRow)ds.SamplingPlotPoint.Rows.Add(1, 3, "corner");
+            SamplingPlotImageRow image = (SamplingPlotImageRow)ds.SamplingPlotImage.Rows.Add(1, "a.jpg");
+            SamplingPlotPointInImageRow inImage = (SamplingPlotPointInImageRow)ds.SamplingPlotPointInImage.Rows.Add(1, 3, "a.jpg");
+            SamplingPlotPointInImageRow inOtherImage = (SamplingPlotPointInImageRow)ds.SamplingPlotPointInImage.Rows.Add(1, 3, "b.jpg");
+
+            Assert.Same(plot, part.SamplingPlotRowParent);
+            Assert.Equal(new[] { part }, plot.GetSamplingPlotRows());
+            Assert.Same(plot, point.SamplingPlotRow);
+            Assert.Equal(new[] { point }, plot.GetSamplingPlotPointRows());
+            Assert.Same(type, point.SamplingPlotPointType_EnumRow);
+            Assert.Same(point, inOtherImage.SamplingPlotPointRowParent);
+            Assert.Equal(new[] { inImage, inOtherImage }, point.GetSamplingPlotPointInImageRows());
+            Assert.Equal(new[] { inImage }, image.GetSamplingPlotPointInImageRows());
+            Assert.Null(inOtherImage.SamplingPlotImageRowParent);
+        }
+
+        [Fact]
+        public void ReadingADBNullValue_ThrowsStrongTypingException()
+        {
+            DataSetSamplingPlot ds = new DataSetSamplingPlot();
+            SamplingPlotRow plot = (SamplingPlotRow)ds.SamplingPlot.Rows.Add(1, null, "A");
+            Assert.True(plot.IsPartOfPlotIDNull());
+            Assert.Throws<StrongTypingException>(() => plot.PartOfPlotID);
+        }
+
+        [Fact]
+        public void DeletingASamplingObjectGeometryRow_RaisesSamplingObjectGeometryRowDeleting()
+        {
+            DataSetSamplingPlot ds = new DataSetSamplingPlot();
+            SamplingObjectGeometryRow row = (SamplingObjectGeometryRow)ds.SamplingObjectGeometry.Rows.Add(1, 2, 3);
+            SamplingObjectGeometryRowChangeEvent raised = null;
+            ds.SamplingObjectGeometry.SamplingObjectGeometryRowDeleting += (sender, e) => raised = e;
+            row.Delete();
+            Assert.Same(row, raised.Row);
+            Assert.Equal(DataRowAction.Delete, raised.Action);
+        }
+    }
+}
