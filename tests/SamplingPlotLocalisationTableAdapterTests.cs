@@ -44,8 +44,9 @@ namespace DiversitySamplingPlots.Tests
             Stored(ds.SamplingPlotLocalisation, 1)["Location1"] = "48.2";
             ds.SamplingPlotLocalisation.Rows.Add(1001, 2, "47.0");
             Assert.Equal(2, adapter.Update(ds));
-            Assert.Equal("48.2", Stored(adapter.GetData(), 1)["Location1"]);
-            Assert.Equal("47.0", Stored(adapter.GetData(), 2)["Location1"]);
+            DataTable stored = adapter.GetData();
+            Assert.Equal("48.2", Stored(stored, 1)["Location1"]);
+            Assert.Equal("47.0", Stored(stored, 2)["Location1"]);
 
             Assert.Equal(1, adapter.Update("48.3", "11.5", "10 m", "moved", Determined, "5", "N", "Jane Doe", "http://localhost/agent/1", 520.5, 48.1, 11.5,
                 1001, 1, "48.2", "11.5", "10 m", Determined, "5", "N", "Jane Doe", "http://localhost/agent/1", 520.5, 48.1, 11.5));
@@ -64,8 +65,9 @@ namespace DiversitySamplingPlots.Tests
             Assert.Equal(0, adapter.Delete(1001, 1, null, "11.5", "10 m", Determined, "5", "N", "Jane Doe", "http://localhost/agent/1", 520.5, 48.1, 11.5));
             Assert.Equal(1, adapter.Delete(1001, 2, null, "11.5", "10 m", Determined, "5", "N", "Jane Doe", "http://localhost/agent/1", 520.5, 48.1, 11.5));
             Assert.Equal(1, adapter.Delete(1001, 1, "48.1", "11.5", "10 m", Determined, "5", "N", "Jane Doe", "http://localhost/agent/1", 520.5, 48.1, 11.5));
-            Assert.Null(Stored(adapter.GetData(), 1));
-            Assert.Null(Stored(adapter.GetData(), 2));
+            DataTable stored = adapter.GetData();
+            Assert.Null(Stored(stored, 1));
+            Assert.Null(Stored(stored, 2));
         }
     }
 }
