@@ -1,4 +1,7 @@
 using System.Data;
+using System.IO;
+using System.Xml.Schema;
+using System.Xml.Serialization;
 using Xunit;
 using static DiversitySamplingPlots.DataSetSamplingPlot;
 
@@ -60,6 +63,29 @@ namespace DiversitySamplingPlots.Tests
             row.Delete();
             Assert.Same(row, raised.Row);
             Assert.Equal(DataRowAction.Delete, raised.Action);
+        }
+
+        [Fact]
+        public void XmlSerializer_RoundTripsTheDataSet_AndTheTableSchemaJoinsItsSet()
+        {
+            DataSetSamplingPlot ds = new DataSetSamplingPlot();
+            ds.SamplingPlot.Rows.Add(1, null, "A");
+            ds.SamplingPlot.Rows.Add(2, 1, "A.1");
+            XmlSerializer serializer = new XmlSerializer(typeof(DataSetSamplingPlot));
+            StringWriter xml = new StringWriter();
+            serializer.Serialize(xml, ds);
+
+            DataSetSamplingPlot read = (DataSetSamplingPlot)serializer.Deserialize(new StringReader(xml.ToString()));
+            Assert.Equal(2, read.SamplingPlot.Rows.Count);
+            Assert.Equal(10, read.Relations.Count);
+            Assert.Same(read.SamplingPlot.Rows[0], ((SamplingPlotRow)read.SamplingPlot.Rows[1]).SamplingPlotRowParent);
+
+            XmlSchemaSet set = new XmlSchemaSet();
+            XmlSchemaComplexType type = SamplingObjectGeometryDataTable.GetTypedTableSchema(set);
+            Assert.Equal(2, type.Attributes.Count);
+            Assert.Equal(1, set.Count);
+            SamplingObjectGeometryDataTable.GetTypedTableSchema(set);
+            Assert.Equal(1, set.Count);
         }
     }
 }
