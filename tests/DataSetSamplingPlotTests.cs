@@ -1,5 +1,7 @@
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Xunit;
@@ -18,6 +20,26 @@ namespace DiversitySamplingPlots.Tests
             {
                 if (table != ds.SamplingPlotLocalisation)
                     Assert.Equal(table.TableName + "Row", table.NewRow().GetType().Name);
+            }
+        }
+
+        [Fact]
+        public void GetChangesAndCopy_KeepTheTypedTablesAndColumns()
+        {
+            DataSetSamplingPlot ds = new DataSetSamplingPlot();
+            ds.SamplingPlot.Rows.Add(1, null, "A");
+            DataSetSamplingPlot changes = (DataSetSamplingPlot)ds.GetChanges();
+            Assert.Equal("A", ((SamplingPlotRow)changes.SamplingPlot.Rows[0]).PlotIdentifier);
+            Assert.Equal("A", ((SamplingPlotRow)ds.SamplingPlot.Copy().Rows[0]).PlotIdentifier);
+            foreach (DataSetSamplingPlot copy in new[] { changes, (DataSetSamplingPlot)ds.Copy() })
+            {
+                foreach (PropertyInfo table in typeof(DataSetSamplingPlot).GetProperties().Where(p => typeof(DataTable).IsAssignableFrom(p.PropertyType)))
+                {
+                    DataTable typed = (DataTable)table.GetValue(copy);
+                    Assert.Same(copy.Tables[table.Name], typed);
+                    foreach (PropertyInfo column in table.PropertyType.GetProperties().Where(p => p.PropertyType == typeof(DataColumn)))
+                        Assert.Same(typed, ((DataColumn)column.GetValue(typed)).Table);
+                }
             }
         }
 

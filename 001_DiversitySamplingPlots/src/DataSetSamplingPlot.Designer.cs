@@ -150,6 +150,13 @@ namespace DiversitySamplingPlots {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            DataSetSamplingPlot cln = ((DataSetSamplingPlot)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
@@ -171,6 +178,39 @@ namespace DiversitySamplingPlots {
                 xs.Add(dsSchema);
             }
             return type;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.tableSamplingPlotImage = ((SamplingPlotImageDataTable)(base.Tables["SamplingPlotImage"]));
+            this.tableSamplingPlotImage.InitVars();
+            this.tableSamplingProject = ((SamplingProjectDataTable)(base.Tables["SamplingProject"]));
+            this.tableSamplingProject.InitVars();
+            this.tableSamplingPlotGeography = ((SamplingPlotGeographyDataTable)(base.Tables["SamplingPlotGeography"]));
+            this.tableSamplingPlotGeography.InitVars();
+            this.tableSamplingProjectList = ((SamplingProjectListDataTable)(base.Tables["SamplingProjectList"]));
+            this.tableSamplingProjectList.InitVars();
+            this.tableSamplingPlot = ((SamplingPlotDataTable)(base.Tables["SamplingPlot"]));
+            this.tableSamplingPlot.InitVars();
+            this.tableSamplingObject = ((SamplingObjectDataTable)(base.Tables["SamplingObject"]));
+            this.tableSamplingObject.InitVars();
+            this.tableSamplingObjectInPlot = ((SamplingObjectInPlotDataTable)(base.Tables["SamplingObjectInPlot"]));
+            this.tableSamplingObjectInPlot.InitVars();
+            this.tableSamplingPlotPoint = ((SamplingPlotPointDataTable)(base.Tables["SamplingPlotPoint"]));
+            this.tableSamplingPlotPoint.InitVars();
+            this.tableSamplingPlotPointInImage = ((SamplingPlotPointInImageDataTable)(base.Tables["SamplingPlotPointInImage"]));
+            this.tableSamplingPlotPointInImage.InitVars();
+            this.tableSamplingPlotPointType_Enum = ((SamplingPlotPointType_EnumDataTable)(base.Tables["SamplingPlotPointType_Enum"]));
+            this.tableSamplingPlotPointType_Enum.InitVars();
+            this.tableSamplingProjectListNoAccess = ((SamplingProjectListNoAccessDataTable)(base.Tables["SamplingProjectListNoAccess"]));
+            this.tableSamplingProjectListNoAccess.InitVars();
+            this.tableSamplingPlotGeometry = ((SamplingPlotGeometryDataTable)(base.Tables["SamplingPlotGeometry"]));
+            this.tableSamplingPlotGeometry.InitVars();
+            this.tableSamplingPlotPointGeo = ((SamplingPlotPointGeoDataTable)(base.Tables["SamplingPlotPointGeo"]));
+            this.tableSamplingPlotPointGeo.InitVars();
+            this.tableSamplingPlotLocalisation = ((SamplingPlotLocalisationDataTable)(base.Tables["SamplingPlotLocalisation"]));
+            this.tableSamplingObjectGeometry = ((SamplingObjectGeometryDataTable)(base.Tables["SamplingObjectGeometry"]));
+            this.tableSamplingObjectGeometry.InitVars();
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -300,6 +340,22 @@ namespace DiversitySamplingPlots {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingPlotImageDataTable cln = ((SamplingPlotImageDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPlotID = base.Columns["PlotID"];
+                this.columnURI = base.Columns["URI"];
+                this.columnResourceURI = base.Columns["ResourceURI"];
+                this.columnImageType = base.Columns["ImageType"];
+                this.columnNotes = base.Columns["Notes"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SamplingPlotImageRow(builder);
             }
@@ -354,6 +410,19 @@ namespace DiversitySamplingPlots {
                 get {
                     return this.columnProjectID;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingProjectDataTable cln = ((SamplingProjectDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPlotID = base.Columns["PlotID"];
+                this.columnProjectID = base.Columns["ProjectID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -426,6 +495,21 @@ namespace DiversitySamplingPlots {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingPlotGeographyDataTable cln = ((SamplingPlotGeographyDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPlotID = base.Columns["PlotID"];
+                this.columnPointID = base.Columns["PointID"];
+                this.columnLongitude = base.Columns["Longitude"];
+                this.columnLatitude = base.Columns["Latitude"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SamplingPlotGeographyRow(builder);
             }
@@ -478,6 +562,19 @@ namespace DiversitySamplingPlots {
                 get {
                     return this.columnProject;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingProjectListDataTable cln = ((SamplingProjectListDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnProjectID = base.Columns["ProjectID"];
+                this.columnProject = base.Columns["Project"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -559,6 +656,22 @@ namespace DiversitySamplingPlots {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingPlotDataTable cln = ((SamplingPlotDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPlotID = base.Columns["PlotID"];
+                this.columnPartOfPlotID = base.Columns["PartOfPlotID"];
+                this.columnPlotIdentifier = base.Columns["PlotIdentifier"];
+                this.columnPlotDescription = base.Columns["PlotDescription"];
+                this.columnInternalNotes = base.Columns["InternalNotes"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SamplingPlotRow(builder);
             }
@@ -634,6 +747,21 @@ namespace DiversitySamplingPlots {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingObjectDataTable cln = ((SamplingObjectDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSamplingObjectID = base.Columns["SamplingObjectID"];
+                this.columnDisplayText = base.Columns["DisplayText"];
+                this.columnSamplingObjectURI = base.Columns["SamplingObjectURI"];
+                this.columnDescription = base.Columns["Description"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SamplingObjectRow(builder);
             }
@@ -686,6 +814,19 @@ namespace DiversitySamplingPlots {
                 get {
                     return this.columnPlotID;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingObjectInPlotDataTable cln = ((SamplingObjectInPlotDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSamplingObjectID = base.Columns["SamplingObjectID"];
+                this.columnPlotID = base.Columns["PlotID"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -821,6 +962,28 @@ namespace DiversitySamplingPlots {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingPlotPointDataTable cln = ((SamplingPlotPointDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPlotID = base.Columns["PlotID"];
+                this.columnPointSequence = base.Columns["PointSequence"];
+                this.columnPointType = base.Columns["PointType"];
+                this.columnPointGroup = base.Columns["PointGroup"];
+                this.columnAltitude = base.Columns["Altitude"];
+                this.columnLatitude = base.Columns["Latitude"];
+                this.columnLongitude = base.Columns["Longitude"];
+                this.columnSetGeography = base.Columns["SetGeography"];
+                this.columnX = base.Columns["X"];
+                this.columnY = base.Columns["Y"];
+                this.columnSetGeometry = base.Columns["SetGeometry"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SamplingPlotPointRow(builder);
             }
@@ -899,6 +1062,20 @@ namespace DiversitySamplingPlots {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingPlotPointInImageDataTable cln = ((SamplingPlotPointInImageDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPlotID = base.Columns["PlotID"];
+                this.columnPointSequence = base.Columns["PointSequence"];
+                this.columnURI = base.Columns["URI"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SamplingPlotPointInImageRow(builder);
             }
@@ -952,6 +1129,19 @@ namespace DiversitySamplingPlots {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingPlotPointType_EnumDataTable cln = ((SamplingPlotPointType_EnumDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnCode = base.Columns["Code"];
+                this.columnDisplayText = base.Columns["DisplayText"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SamplingPlotPointType_EnumRow(builder);
             }
@@ -1000,6 +1190,19 @@ namespace DiversitySamplingPlots {
                 get {
                     return this.columnProject;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingProjectListNoAccessDataTable cln = ((SamplingProjectListNoAccessDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnProjectID = base.Columns["ProjectID"];
+                this.columnProject = base.Columns["Project"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1069,6 +1272,21 @@ namespace DiversitySamplingPlots {
                 get {
                     return this.columny;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingPlotGeometryDataTable cln = ((SamplingPlotGeometryDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPlotID = base.Columns["PlotID"];
+                this.columnPointID = base.Columns["PointID"];
+                this.columnx = base.Columns["x"];
+                this.columny = base.Columns["y"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1160,6 +1378,23 @@ namespace DiversitySamplingPlots {
                 get {
                     return this.columnY;
                 }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingPlotPointGeoDataTable cln = ((SamplingPlotPointGeoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPlotID = base.Columns["PlotID"];
+                this.columnPointSequence = base.Columns["PointSequence"];
+                this.columnLongitude = base.Columns["Longitude"];
+                this.columnLatitude = base.Columns["Latitude"];
+                this.columnX = base.Columns["X"];
+                this.columnY = base.Columns["Y"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1293,6 +1528,23 @@ namespace DiversitySamplingPlots {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                SamplingObjectGeometryDataTable cln = ((SamplingObjectGeometryDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnPlotID = base.Columns["PlotID"];
+                this.columnPointID = base.Columns["PointID"];
+                this.columnSamplingObjectID = base.Columns["SamplingObjectID"];
+                this.columnX = base.Columns["X"];
+                this.columnY = base.Columns["Y"];
+                this.columnSetGeometry = base.Columns["SetGeometry"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
