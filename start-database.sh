@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the local PostgreSQL server that the SQL Server stand-in in stubs/ hands its work to,
 # on 127.0.0.1:5433 with its data in .pgdata/, when none is running there, and creates the
-# program's database from 001_DiversitySamplingPlots/DiversitySamplingPlots.sql when it is missing.
+# program's database from DiversitySamplingPlots/DiversitySamplingPlots.sql when it is missing.
 set -e
 cd "$(dirname "$0")"
 PORT=5433
@@ -27,6 +27,6 @@ fi
 PSQL=("$BIN/psql" -h 127.0.0.1 -p $PORT -U postgres -v ON_ERROR_STOP=1 -q)
 if [ -z "$("${PSQL[@]}" -d postgres -tAc "SELECT 1 FROM pg_database WHERE datname = '$DB'")" ]; then
     "${PSQL[@]}" -d postgres -c "CREATE DATABASE \"$DB\""
-    "${PSQL[@]}" -d "$DB" -1 -f 001_DiversitySamplingPlots/DiversitySamplingPlots.sql \
+    "${PSQL[@]}" -d "$DB" -1 -f DiversitySamplingPlots/DiversitySamplingPlots.sql \
         || { "${PSQL[@]}" -d postgres -c "DROP DATABASE \"$DB\""; exit 1; }
 fi
